@@ -24,8 +24,7 @@ namespace DalleRio.Harmony.Domain.Models
         public string LastErrorMessage { get; set; }
 
         /// <summary>
-        /// Every rule here applies on each validation, so LastErrorMessage must be non-empty even
-        /// for an order without an error.
+        /// LastErrorMessage is not required: an order without an error has none.
         /// </summary>
         public class Validator : AbstractValidator<Order>
         {
@@ -35,7 +34,6 @@ namespace DalleRio.Harmony.Domain.Models
                 RuleFor(i => i.ExternalToken).NotNull().NotEmpty().MaximumLength(100);
                 RuleFor(i => i.CourierAppId).NotNull().NotEmpty().MaximumLength(50);
                 RuleFor(i => i.HarmonyOrder).NotNull();
-                RuleFor(i => i.LastErrorMessage).NotNull().NotEmpty();
             }
         }
     }

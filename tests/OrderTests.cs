@@ -49,13 +49,12 @@ public class OrderTests
             StoreCode = "STORE-01",
             ExternalToken = "EXT-1",
             CourierAppId = "courier",
-            HarmonyOrder = DeliveryOrder(),
-            LastErrorMessage = "none"
+            HarmonyOrder = DeliveryOrder()
         };
         var validator = new Order.Validator();
         Assert.Empty(validator.FailsOn(order));
 
-        Assert.Equal(new[] { "StoreCode", "ExternalToken", "CourierAppId", "HarmonyOrder", "LastErrorMessage" },
+        Assert.Equal(new[] { "StoreCode", "ExternalToken", "CourierAppId", "HarmonyOrder" },
             validator.FailsOn(new Order()));
     }
 }
