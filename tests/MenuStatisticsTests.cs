@@ -3,7 +3,7 @@ using DalleRio.Harmony.Domain.Models;
 namespace DalleRio.Harmony.Domain.Tests;
 
 /// <summary>
-/// Jobs 10 to 14: menus, menu updates, provider bindings, duplicate rules and daily statistics.
+/// Menus, menu updates, provider bindings, duplicate rules and daily statistics.
 /// </summary>
 public class MenuStatisticsTests
 {

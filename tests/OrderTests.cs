@@ -4,7 +4,7 @@ using DalleRio.Harmony.Domain.Models.Orders;
 namespace DalleRio.Harmony.Domain.Tests;
 
 /// <summary>
-/// Jobs 1 and 2: incoming and stored orders.
+/// Incoming and stored orders.
 /// </summary>
 public class OrderTests
 {

@@ -3,7 +3,7 @@ using DalleRio.Harmony.Domain.Models;
 namespace DalleRio.Harmony.Domain.Tests;
 
 /// <summary>
-/// Jobs 7 to 9: stores, providers and hosts.
+/// Stores, providers and hosts.
 /// </summary>
 public class StoreProviderHostTests
 {

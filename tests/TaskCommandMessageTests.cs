@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace DalleRio.Harmony.Domain.Tests;
 
 /// <summary>
-/// Jobs 3 to 6: till commands, status updates, messages and tasks.
+/// Till commands, status updates, messages and tasks.
 /// </summary>
 public class TaskCommandMessageTests
 {
